@@ -1,10 +1,9 @@
 using UnityEngine;
 using BepInEx;
+using BepInEx.Logging;
 using System.Reflection;
 using System.IO;
 using HarmonyLib;
-using Sodalite.Api;
-using Sodalite.Utilities;
 using OtherLoader;
 
 
@@ -18,6 +17,7 @@ namespace telrifen.pistoltest
     public partial class pistoltestPlugin : BaseUnityPlugin
     {
         public static string BasePath { get; } = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+        internal new static ManualLogSource Logger;
 
         private void Awake()
         {
